@@ -1,0 +1,44 @@
+using BepInEx;
+using BepInEx.Logging;
+
+using OtherLoader;
+
+using System.IO;
+using System.Reflection;
+
+
+namespace Draravex.Type38
+{
+    public partial class Type38Plugin : BaseUnityPlugin
+    {
+        static Type38Plugin()
+        {
+            // Resolved once per type from this assembly's file location, so the asset bundle is
+            // looked up next to the plugin DLL wherever it is installed.
+            BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
+        }
+
+        public Type38Plugin()
+        {
+        }
+
+        private void Awake()
+        {
+            // Assigned before LoadAssets runs.
+            Logger = base.Logger;
+            LoadAssets();
+        }
+
+        private void LoadAssets()
+        {
+            OtherLoader.OtherLoader.RegisterDirectLoad(
+                BasePath,
+                "Draravex.Type38",
+                "",
+                "",
+                "type38_sn",
+                ""
+            );
+        }
+    }
+}
