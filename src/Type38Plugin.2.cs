@@ -21,24 +21,5 @@ namespace Draravex.Type38
         public Type38Plugin()
         {
         }
-
-        private void Awake()
-        {
-            // Assigned before LoadAssets runs.
-            Logger = base.Logger;
-            LoadAssets();
-        }
-
-        private void LoadAssets()
-        {
-            OtherLoader.OtherLoader.RegisterDirectLoad(
-                BasePath,
-                "Draravex.Type38",
-                "",
-                "",
-                "type38_sn",
-                ""
-            );
-        }
     }
 }

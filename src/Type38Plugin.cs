@@ -10,7 +10,7 @@ namespace Draravex.Type38
 
     [BepInPlugin("Draravex.Type38", "Draravex.Type38", "0.0.1")]
     [BepInDependency("com.alexejherochild.otherloader", "1.6.3")]
-    public class Type38Plugin : BaseUnityPlugin
+    public partial class Type38Plugin : BaseUnityPlugin
     {
         /// <summary>
         /// Folder holding this plugin's DLL; the asset bundles are expected beside it, so moving
