@@ -1,11 +1,6 @@
 using BepInEx;
-using BepInEx.Logging;
-
-using OtherLoader;
-
 using System.IO;
 using System.Reflection;
-
 
 namespace Draravex.Type38
 {
