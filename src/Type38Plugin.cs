@@ -6,7 +6,6 @@ using System.Reflection;
 
 namespace Draravex.Type38
 {
-
     [BepInPlugin("Draravex.Type38", "Draravex.Type38", "0.0.1")]
     [BepInDependency("com.alexejherochild.otherloader", "1.6.3")]
     public partial class Type38Plugin : BaseUnityPlugin
@@ -30,16 +29,14 @@ namespace Draravex.Type38
             // Patches are applied before assets are registered, so they are in place when
             // OtherLoader loads the bundles.
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Draravex.Type38");
-
-
-            OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "Draravex.Type38",
+            OtherLoader.OtherLoader.RegisterDirectLoad(
+                BasePath,
+                "Draravex.Type38",
                 "",
                 "",
-
                 "type38_sn",
-                "");
-
+                ""
+            );
         }
-
     }
 }
